@@ -13,7 +13,7 @@ namespace _System {
     }
     public override int GetHashCode() {
       ulong hash = 5381;
-      // 5381 * 33 = 177333 fits in an int, so every instance hashes to 177333, which agrees with
+      // 5381 * 33 = 177573 fits in an int, so every instance hashes to 177573, which agrees with
       // Equals.
       hash = ((hash << 5) + hash);
       return (int) hash;
