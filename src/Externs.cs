@@ -63,10 +63,7 @@ namespace _module {
     }
     public static void Main()
     {
-      BigInteger _306_m;
-      BigInteger _out200;
-      _module.__default.Abs(new BigInteger(3), out _out200);
-      _306_m = _out200;
+      Abs(new BigInteger(3), out BigInteger m);
     }
   }
 } // end of namespace _module
