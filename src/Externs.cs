@@ -51,11 +51,11 @@ namespace _module {
     public static void Abs(BigInteger x, out BigInteger r)
     {
       r = BigInteger.Zero;
-      if ((x) < (new BigInteger(0)))
+      if (x < BigInteger.Zero)
       {
         // BigInteger has no fixed range, so this negation cannot overflow. For example, -3 gives
         // 3.
-        r = (new BigInteger(0)) - (x);
+        r = BigInteger.Zero - x;
         return;
       }
       r = x;
